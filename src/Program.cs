@@ -293,9 +293,7 @@ namespace b
         
         public static void _incognito_(object sender, EventArgs e)
         {
-            // The address goes in unescaped, unlike in _searchya_. An & in it starts a new
-            // parameter of the proxy URL instead of staying part of the target address.
-            web.Url = new Uri("http://noblockme.ru/go?url=" + url.Text);
+            web.Url = new Uri("http://noblockme.ru/go?url=" + Uri.EscapeDataString(url.Text));
             
             web.Refresh();
         }
