@@ -99,7 +99,7 @@ namespace PABCSystem_implementation______
         /// </summary>
         public static void AllocConsole()
         {
-            if (!console_alloc && !PABCSystem.IsConsoleApplication && Environment.OSVersion.Platform == PlatformID.Win32NT)
+            if (!PABCSystem.IsConsoleApplication && Environment.OSVersion.Platform == PlatformID.Win32NT)
                 WinAllocConsole();
             console_alloc = true;
         }

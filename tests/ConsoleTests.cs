@@ -52,13 +52,12 @@ public class ConsoleTests
     [Fact]
     public void WritesValuesToTheConsole()
     {
-        StartRuntime("");
+        IOStandardSystem io = StartRuntime("");
         TextWriter console = Console.Out;
         StringWriter output = new StringWriter();
         Console.SetOut(output);
         try
         {
-            IOStandardSystem io = (IOStandardSystem)PABCSystem.PABCSystem.CurrentIOSystem;
             io.write("x = ");
             io.write(2.5);
             io.write(new[] { 1, 2, 3 });
