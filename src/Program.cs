@@ -286,7 +286,9 @@ namespace b
         
         public static void _search_(object sender, EventArgs e)
         {
-            web.Url = new Uri("http://" + url.Text);
+            Uri address;
+            if (Uri.TryCreate("http://" + url.Text, UriKind.Absolute, out address))
+                web.Url = address;
             
             web.Refresh();
         }
@@ -856,6 +858,7 @@ reset();
                 {
 #line 321 "E:\PABCNETC\lib\PABCSystem.pas"
                     sb.Append(c);
+                    c = ((char)(peek()));
                 }
                 
 #line 323 "E:\PABCNETC\lib\PABCSystem.pas"
@@ -883,12 +886,12 @@ reset();
                 
                 
 #line 336 "E:\PABCNETC\lib\PABCSystem.pas"
-                // Stops when the next character is '\r' or '\n' and leaves it unconsumed, so the
-                // line end stays for a later readln. An empty line gives "" without consuming
-                // anything.
+                // Stops when the next character is '\r', '\n' or the 0xFFFF of end of input and
+                // leaves it unconsumed, so the line end stays for a later readln. An empty line
+                // gives "" without consuming anything.
                 char c2 = ((char)(peek()));
 #line 337 "E:\PABCNETC\lib\PABCSystem.pas"
-                while (((c2 != '\r') && (c2 != '\n')))
+                while (((c2 != '\r') && (c2 != '\n') && (c2 != 0xFFFF)))
                 {
                     
                     

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using b;
 using PABCSystem;
 using Xunit;
@@ -47,6 +48,9 @@ public class ConsoleTests
         Assert.Throws<FormatException>(() => { bool flag = false; io.read(ref flag); });
         Assert.Throws<OverflowException>(() => { byte small = 0; io.read(ref small); });
         io.readln();
+        string rest = null;
+        Assert.True(Task.Run(() => io.read(ref rest)).Wait(TimeSpan.FromSeconds(10)), "reading a string did not stop at the end of input");
+        Assert.Equal("", rest);
     }
 
     [Fact]

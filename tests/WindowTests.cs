@@ -43,6 +43,20 @@ public class WindowTests
     }
 
     [Fact]
+    public void GoWithAnEmptyAddressKeepsTheWindowOpen()
+    {
+        Thread main = StartMain();
+        try
+        {
+            Program.form.Invoke(new Action(() => { Program.url.Text = ""; Program.go.PerformClick(); }));
+        }
+        finally
+        {
+            Close(main);
+        }
+    }
+
+    [Fact]
     public void SwatchColoursTheSidePanelAndTheTopBar()
     {
         Thread main = StartMain();
