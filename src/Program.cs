@@ -68,7 +68,7 @@ namespace b
             UserInterface();
             // Reached only after the form is closed, because Application.Run inside UserInterface
             // blocks until then.
-            PABCSystem_implementation______.PABCSystem_implementation______.ad();
+            PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
         }
         
         /// <summary>
@@ -685,8 +685,8 @@ namespace b
         
         public static void InitRuntime()
         {
-			// The flag turns repeated calls into no-ops, so the locale keys are added and ac and
-			// ae run once.
+			// The flag turns repeated calls into no-ops, so the locale keys are added and both
+			// InitModule calls run once.
 			if (initialized==false)
 			{
                 initialized = true;
@@ -697,8 +697,8 @@ namespace b
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale","ru");
                 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale","ru-RU");
                 
-                PABCSystem_implementation______.PABCSystem_implementation______.ac();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.ae();
+                PABCSystem_implementation______.PABCSystem_implementation______.InitModule();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.InitModule();
             }
 			
         }

@@ -29,7 +29,7 @@ namespace PABCSystem
         public static Dictionary<string, object> __CONFIG__ = new Dictionary<string, object>();
 
         /// <summary>
-        /// Set by the runtime's start (ac) to an IOStandardSystem.
+        /// Set by the runtime's start (InitModule) to an IOStandardSystem.
         /// </summary>
         public static IOSystem CurrentIOSystem;
 
@@ -75,7 +75,7 @@ namespace PABCSystem_implementation______
         /// <summary>
         /// Starts the runtime.
         /// </summary>
-        public static void ac()
+        public static void InitModule()
         {
             PABCSystem.CurrentIOSystem = new IOStandardSystem();
             nfi = new NumberFormatInfo();
@@ -85,7 +85,7 @@ namespace PABCSystem_implementation______
         /// <summary>
         /// Ends the runtime after the window has closed.
         /// </summary>
-        public static void ad()
+        public static void FinalizeModule()
         {
             Console.Out.Flush();
         }
@@ -166,7 +166,7 @@ namespace PABCExtensions_implementation______
         /// <summary>
         /// Starts the extensions unit. Nothing of that unit is used, so it sets nothing up.
         /// </summary>
-        public static void ae()
+        public static void InitModule()
         {
         }
     }
