@@ -823,7 +823,7 @@ reset();
 #line 292 "E:\PABCNETC\lib\PABCSystem.pas"
             // Parsed with the format provider nfi instead of the current culture. read(ref float)
             // uses the same provider, so the two must change together.
-            x = System.Convert.ToDouble(PABCSystem_implementation______.PABCSystem_implementation______.read_lexem(), ((System.IFormatProvider)(PABCSystem_implementation______.PABCSystem_implementation______.nfi)));
+            x = System.Convert.ToDouble(PABCSystem_implementation______.PABCSystem_implementation______.read_lexem(), PABCSystem_implementation______.PABCSystem_implementation______.nfi);
         }
         
         
@@ -979,7 +979,7 @@ reset();
         public virtual void read(ref float x)
         {
 #line 372 "E:\PABCNETC\lib\PABCSystem.pas"
-            x = System.Convert.ToSingle(PABCSystem_implementation______.PABCSystem_implementation______.read_lexem(), ((System.IFormatProvider)(PABCSystem_implementation______.PABCSystem_implementation______.nfi)));
+            x = System.Convert.ToSingle(PABCSystem_implementation______.PABCSystem_implementation______.read_lexem(), PABCSystem_implementation______.PABCSystem_implementation______.nfi);
         }
         
         
@@ -1052,7 +1052,6 @@ reset();
             // reaching the console.
             System.Console.Write(PABCSystem_implementation______.PABCSystem_implementation______.StructuredObjectToString(obj, 0));
 #line 422 "E:\PABCNETC\lib\PABCSystem.pas"
-            object[] ua;
             
         }
         
@@ -1086,7 +1085,6 @@ reset();
             // when DEBUG is defined.
             System.Diagnostics.Debug.WriteLine("");
 #line 437 "E:\PABCNETC\lib\PABCSystem.pas"
-            object[] ua;
             
         }
         
